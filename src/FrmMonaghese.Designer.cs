@@ -303,8 +303,7 @@ namespace monaghese
             // 
             // sqlConnection1
             // 
-            this.sqlConnection1.ConnectionString = "Data Source=.\\SQLEXPRESS;AttachDbFilename=|DataDirectory|\\monaghese.mdf;Integrated Se" +
-                "curity=True;User Instance=True";
+            this.sqlConnection1.ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["monagheseConnectionString"].ConnectionString;
             this.sqlConnection1.FireInfoMessageEventOnUserErrors = false;
             // 
             // sdaMax

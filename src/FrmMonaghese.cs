@@ -10,7 +10,7 @@ namespace monaghese
         /// This connection opens and closes within each handler; the shared command gets its
         /// parameters cleared before every use.
         /// </summary>
-        SqlConnection connection = new SqlConnection(@"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\monaghese.mdf;Integrated Security=True;User Instance=True");
+        SqlConnection connection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["monagheseConnectionString"].ConnectionString);
         SqlCommand command = new SqlCommand();
         public FrmMonaghese()
         {

@@ -7,7 +7,7 @@ namespace monaghese
     public partial class KalaCompany : Form
     {
         #region property
-        System.Data.SqlClient.SqlConnection connection = new System.Data.SqlClient.SqlConnection("Data Source=.\\SQLEXPRESS;AttachDbFilename=|DataDirectory|\\monaghese.mdf;Integrated Security=True;User Instance=True");
+        System.Data.SqlClient.SqlConnection connection = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["monagheseConnectionString"].ConnectionString);
         System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand();
         #endregion
 

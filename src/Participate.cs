@@ -10,7 +10,7 @@ namespace monaghese
         /// One connection and one command are shared by every handler on this form; each handler
         /// opens and closes the connection and clears the parameters before reuse.
         /// </summary>
-        SqlConnection connection = new SqlConnection(@"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\monaghese.mdf;Integrated Security=True;User Instance=True");
+        SqlConnection connection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["monagheseConnectionString"].ConnectionString);
         SqlCommand command = new SqlCommand();
 
         public Participate()
