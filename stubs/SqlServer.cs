@@ -335,11 +335,13 @@ static class SqlServer
                 int length = UInt16();
                 return length == 0xFFFF ? null : Text(length);
             }
-            bool isNull = UInt32() == 0xFFFFFFFF & UInt32() == 0xFFFFFFFF;
+            long low = UInt32(), high = UInt32();
+            if (low == 0xFFFFFFFF && high == 0xFFFFFFFF)
+                return null;
             StringBuilder text = new StringBuilder();
-            for (int chunk; !isNull && (chunk = (int)UInt32()) > 0; )
+            for (int chunk; (chunk = (int)UInt32()) > 0; )
                 text.Append(Text(chunk));
-            return isNull ? null : text.ToString();
+            return text.ToString();
         }
     }
 
