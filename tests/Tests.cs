@@ -33,6 +33,7 @@ static class Tests
         Run("delete a bid", DeleteBid);
         Run("a click on a cell that is not a button changes nothing", ClickOnDataCell);
         Run("empty fields are stored as SQL Server stores them", EmptyFields);
+        Run("pickers left as shown store their first entries", PickersLeftAsShown);
         Console.WriteLine(passed + " passed, " + failed + " failed");
         return failed == 0 ? 0 : 1;
     }
@@ -57,18 +58,18 @@ static class Tests
 
     static void TendersOpen()
     {
-        Form form = Open(new FrmMonaghese());
+        Form form = Open("FrmMonaghese");
         Equal("", Get<TextBox>(form, "idmonagheseTextBox").Text, "number box on an empty table");
         form.Dispose();
         int id = NewTender("نخست");
-        form = Open(new FrmMonaghese());
+        form = Open("FrmMonaghese");
         Equal("نخست", Cell(form, id, 1), "listed comment");
         Equal((id + 1).ToString(), Get<TextBox>(form, "idmonagheseTextBox").Text, "next number");
     }
 
     static void AddTender()
     {
-        Form form = Open(new FrmMonaghese());
+        Form form = Open("FrmMonaghese");
         int next = int.Parse(Get<TextBox>(form, "idmonagheseTextBox").Text);
         Get<TextBox>(form, "typeTextBox").Text = "عمومی";
         Get<TextBox>(form, "commentTextBox").Text = "خرید کاغذ";
@@ -86,7 +87,7 @@ static class Tests
     static void EditTender()
     {
         int id = NewTender("قدیم");
-        Form form = Open(new FrmMonaghese());
+        Form form = Open("FrmMonaghese");
         SetCell(form, id, 1, "جدید");
         SetCell(form, id, 4, new DateTime(2011, 3, 9));
         SetCell(form, id, 5, "محدود");
@@ -98,7 +99,7 @@ static class Tests
     static void DeleteTender()
     {
         int id = NewTender("حذفی");
-        Form form = Open(new FrmMonaghese());
+        Form form = Open("FrmMonaghese");
         Equal(Deleted, ClickCell(form, id, 7), "message");
         Equal("0", Row("SELECT COUNT(*) FROM monaghese WHERE idmonaghese = @p0", id), "rows left");
         Equal(-1, RowOf(form, id), "grid row");
@@ -107,7 +108,7 @@ static class Tests
     static void CompanyGoodsOpen()
     {
         int id = NewCompanyGood(2, 3, 4);
-        Form form = Open(new KalaCompany());
+        Form form = Open("KalaCompany");
         Equal("2|3|4", Cell(form, id, 1) + "|" + Cell(form, id, 2) + "|" + Cell(form, id, 3), "listed row");
         Equal(Row("SELECT COUNT(*) FROM Company"), Get<ComboBox>(form, "cmbCompany").Items.Count.ToString(), "companies");
         Equal(Row("SELECT COUNT(*) FROM Kala"), Get<ComboBox>(form, "cmbKala").Items.Count.ToString(), "goods");
@@ -115,7 +116,7 @@ static class Tests
 
     static void AddCompanyGood()
     {
-        Form form = Open(new KalaCompany());
+        Form form = Open("KalaCompany");
         Get<ComboBox>(form, "cmbCompany").SelectedIndex = 1;
         Get<ComboBox>(form, "cmbKala").SelectedIndex = 2;
         Get<TextBox>(form, "qualityTextBox").Text = "5";
@@ -130,7 +131,7 @@ static class Tests
     static void EditCompanyGood()
     {
         int id = NewCompanyGood(1, 1, 2);
-        Form form = Open(new KalaCompany());
+        Form form = Open("KalaCompany");
         SetCell(form, id, 2, 3);
         SetCell(form, id, 3, 5);
         Equal(Edited, ClickCell(form, id, 4), "message");
@@ -140,7 +141,7 @@ static class Tests
     static void DeleteCompanyGood()
     {
         int id = NewCompanyGood(3, 2, 1);
-        Form form = Open(new KalaCompany());
+        Form form = Open("KalaCompany");
         Equal(Deleted, ClickCell(form, id, 5), "message");
         Equal("0", Row("SELECT COUNT(*) FROM KalaCompany WHERE idKalaCompany = @p0", id), "rows left");
         Equal(-1, RowOf(form, id), "grid row");
@@ -149,7 +150,7 @@ static class Tests
     static void BidsOpen()
     {
         int id = NewBid(NewTender("مناقصه پیشنهاد"));
-        Form form = Open(new Participate());
+        Form form = Open("Participate");
         Equal("تهران", Cell(form, id, 6), "listed location");
         Equal(Row("SELECT COUNT(*) FROM monaghese"), Get<ComboBox>(form, "cmbMonaghese").Items.Count.ToString(), "tenders");
         Equal(Row("SELECT COUNT(*) FROM Company"), Get<ComboBox>(form, "cmbCompany").Items.Count.ToString(), "companies");
@@ -158,7 +159,7 @@ static class Tests
     static void AddBid()
     {
         int tender = NewTender("مناقصه جدید");
-        Form form = Open(new Participate());
+        Form form = Open("Participate");
         ComboBox company = Get<ComboBox>(form, "cmbCompany"), tenders = Get<ComboBox>(form, "cmbMonaghese");
         company.SelectedIndex = 2;
         tenders.SelectedValue = tender;
@@ -176,7 +177,7 @@ static class Tests
     static void EditBid()
     {
         int id = NewBid(NewTender("ویرایش پیشنهاد"));
-        Form form = Open(new Participate());
+        Form form = Open("Participate");
         SetCell(form, id, 3, 20);
         SetCell(form, id, 7, 99000);
         SetCell(form, id, 8, 60);
@@ -187,7 +188,7 @@ static class Tests
     static void DeleteBid()
     {
         int id = NewBid(NewTender("حذف پیشنهاد"));
-        Form form = Open(new Participate());
+        Form form = Open("Participate");
         Equal(Deleted, ClickCell(form, id, 10), "message");
         Equal("0", Row("SELECT COUNT(*) FROM Participate WHERE idParticipate = @p0", id), "rows left");
     }
@@ -197,17 +198,17 @@ static class Tests
     static void ClickOnDataCell()
     {
         int tender = NewTender("بدون تغییر");
-        Form form = Open(new FrmMonaghese());
+        Form form = Open("FrmMonaghese");
         SetCell(form, tender, 1, "تغییر نکرده");
         Equal(null, ClickCell(form, tender, 1), "tender message");
         Equal("بدون تغییر", Row("SELECT Comment FROM monaghese WHERE idmonaghese = @p0", tender), "tender");
         int good = NewCompanyGood(1, 2, 3);
-        form = Open(new KalaCompany());
+        form = Open("KalaCompany");
         SetCell(form, good, 3, 1);
         Equal(null, ClickCell(form, good, 3), "good message");
         Equal("3", Row("SELECT Quality FROM KalaCompany WHERE idKalaCompany = @p0", good), "good");
         int bid = NewBid(tender);
-        form = Open(new Participate());
+        form = Open("Participate");
         SetCell(form, bid, 7, 1);
         Equal(null, ClickCell(form, bid, 7), "bid message");
         Equal("5000", Row("SELECT price FROM Participate WHERE idParticipate = @p0", bid), "bid");
@@ -215,24 +216,34 @@ static class Tests
 
     static void EmptyFields()
     {
-        Form form = Open(new Participate());
-        Get<ComboBox>(form, "cmbCompany").SelectedIndex = Get<ComboBox>(form, "cmbMonaghese").SelectedIndex = 0;
+        Form form = Open("Participate");
         Get<TextBox>(form, "numberTextBox").Text = "7";
         Equal(Saved, Answer(() => Get<Button>(form, "btnInsert").PerformClick()), "bid message");
         string bid = Row("SELECT MAX(idParticipate) FROM Participate");
         Equal("7|0|||0|0", Row("SELECT number, Quality, Validation, location, price, datetime FROM Participate WHERE idParticipate = @p0", bid), "bid");
         Equal("0", Cell(form, int.Parse(bid), 7), "bid price in the grid");
-        form = Open(new FrmMonaghese());
+        form = Open("FrmMonaghese");
         int tender = int.Parse(Get<TextBox>(form, "idmonagheseTextBox").Text);
         Equal(Saved, Answer(() => Get<Button>(form, "btnInsert").PerformClick()), "tender message");
         Equal("|", Row("SELECT Comment, type FROM monaghese WHERE idmonaghese = @p0", tender), "tender");
         Equal("", Cell(form, tender, 5), "tender type in the grid");
     }
 
+    static void PickersLeftAsShown()
+    {
+        Form form = Open("KalaCompany");
+        Get<TextBox>(form, "qualityTextBox").Text = "2";
+        Equal(Saved, Answer(() => Get<Button>(form, "btnInsert").PerformClick()), "message");
+        Equal("1|1|2", Row("SELECT idcompany, idKala, Quality FROM KalaCompany WHERE idKalaCompany = (SELECT MAX(idKalaCompany) FROM KalaCompany)"), "stored");
+    }
+
     // --- helpers ---
 
-    static Form Open(Form form)
+    /// <summary>Creates the form as the program's start does and shows it.</summary>
+    static Form Open(string name)
     {
+        Form form = (Form)typeof(FrmMonaghese).Assembly.GetType("monaghese.Program")
+            .GetMethod("CreateForm", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { name });
         form.Show();
         Application.DoEvents();
         return form;
