@@ -30,9 +30,14 @@ namespace monaghese
         {
             // Grid button cells show "delete" or "update" because their columns use
             // UseColumnTextForButtonValue, so clicks on the data cells fall through both branches.
+            // A row with no id yet, such as the new row at the bottom, has no record to change.
+            if (!(dataGridView1.CurrentRow.Cells[0].Value is int))
+                return;
             if (dataGridView1.CurrentCell.Value.ToString() == "delete")
             {
                 connection.Open();
+                try
+                {
                 command.Connection = connection;
                 command.CommandText = @"DELETE FROM monaghese 
                 WHERE(idmonaghese = @idmonaghese)";
@@ -47,13 +52,19 @@ namespace monaghese
                     MessageBox.Show("اطلاعات با موفقیت حذف شد");
 
                 }
-                connection.Close();
+                }
+                finally
+                {
+                    connection.Close();
+                }
                 this.monagheseTableAdapter.Fill(this.monagheseDataSet.monaghese);
 
             }
             else if (dataGridView1.CurrentCell.Value.ToString() == "update")
             {
                 connection.Open();
+                try
+                {
                 command.Connection = connection;
                 command.CommandText = @"UPDATE monaghese
                 SET Comment = @Comment, datemonaghese = @datemonaghese,
@@ -75,7 +86,11 @@ namespace monaghese
                 {
                     MessageBox.Show("اطلاعات با موفقیت ویرایش شد");
                 }
-                connection.Close();
+                }
+                finally
+                {
+                    connection.Close();
+                }
                 this.monagheseTableAdapter.Fill(this.monagheseDataSet.monaghese);
             }
 
@@ -89,6 +104,8 @@ namespace monaghese
         private void btnInsert_Click(object sender, EventArgs e)
         {
             connection.Open();
+            try
+            {
             command.Connection = connection;
             command.CommandText = @"INSERT INTO monaghese
             (Comment, datemonaghese, dateErsal, dateResult, type)
@@ -106,7 +123,11 @@ namespace monaghese
             {
                 MessageBox.Show("اطلاعات با موفقیت به ثبت رسید");
             }
-            connection.Close();
+            }
+            finally
+            {
+                connection.Close();
+            }
             commentTextBox.Text = typeTextBox.Text = "";
             this.monagheseTableAdapter.Fill(this.monagheseDataSet.monaghese);
             // dsMax1 is cleared before refilling so the bound number box shows the single new

@@ -32,16 +32,20 @@ namespace monaghese
 
         private void btnInsert_Click(object sender, EventArgs e)
         {
+            if (this.cmbCompany.SelectedValue == null || this.cmbKala.SelectedValue == null)
+                return;
             // The connection and command are shared fields, so each handler opens the connection,
             // clears the old parameters and closes it again.
             connection.Open();
+            try
+            {
             command.Connection = connection;
             command.CommandText =@"INSERT INTO KalaCompany
                       (idcompany, idKala, Quality)
             VALUES(@idcompany, @idKala, @Quality)";
             command.Parameters.Clear();
             // SelectedValue comes from the combo's ValueMember, idcompany. Its value is null when
-            // the Company table is empty, and ToString then throws.
+            // the Company table is empty or nothing is selected, and the insert then returns above.
             command.Parameters.AddWithValue("@idcompany", this.cmbCompany.SelectedValue.ToString());
             command.Parameters.AddWithValue("@idKala", this.cmbKala.SelectedValue.ToString());
             command.Parameters.AddWithValue("@Quality", this.qualityTextBox.Text);
@@ -50,7 +54,11 @@ namespace monaghese
             {
                 MessageBox.Show("اطلاعات با موفقیت به ثبت رسید");
             }
-            connection.Close();
+            }
+            finally
+            {
+                connection.Close();
+            }
             this.qualityTextBox.Text = "";
             // A refill with ClearBeforeFill set reloads the grid so it shows the new row and its
             // generated id.
@@ -61,10 +69,15 @@ namespace monaghese
         {
             // Column1 and Column2 set UseColumnTextForButtonValue, so a button cell's value is its
             // Text, "update" or "delete". These literals must match that Text, and a click on any
-            // other cell falls through both branches.
+            // other cell falls through both branches. A row with no id yet, such as the new row at
+            // the bottom, has no record to change.
+            if (!(dataGridView1.CurrentRow.Cells[0].Value is int))
+                return;
             if (dataGridView1.CurrentCell.Value.ToString()=="delete")
             {
                 connection.Open();
+                try
+                {
                 command.Connection=connection;
                 command.CommandText = "DELETE FROM KalaCompany\r\n                WHERE(idKalaCompany = @idKalaCompany)";
                 command.Parameters.Clear();
@@ -76,13 +89,19 @@ namespace monaghese
                 {
                     MessageBox.Show("اطلاعات با موفقیت حذف شد");
                 }
-                connection.Close();
+                }
+                finally
+                {
+                    connection.Close();
+                }
                 this.kalaCompanyTableAdapter.Fill(this.monagheseDataSet.KalaCompany);
              }
             else
                 if (dataGridView1.CurrentCell.Value.ToString() == "update")
                 {
                     connection.Open();
+                    try
+                    {
                     command.Connection = connection;
                     command.CommandText =@"UPDATE KalaCompany
                 SET idcompany = @idcompany, idKala = @idKala, Quality = @Quality WHERE (idKalaCompany = @idKalaCompany)";
@@ -98,7 +117,11 @@ namespace monaghese
                     {
                         MessageBox.Show("اطلاعات با موفقیت ویرایش شد");
                     }
-                    connection.Close();
+                    }
+                    finally
+                    {
+                        connection.Close();
+                    }
                     this.kalaCompanyTableAdapter.Fill(this.monagheseDataSet.KalaCompany);
                 }
         }

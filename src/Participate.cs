@@ -37,11 +37,15 @@ namespace monaghese
         {
             // The button cell's value is the text set by UseColumnTextForButtonValue ("update" or
             // "delete"), so the branch is chosen by that text; clicks on any other cell match
-            // neither and do nothing.
+            // neither and do nothing, as does a row with no id yet, such as the new row at the bottom.
+            if (!(dataGridView1.CurrentRow.Cells[0].Value is int))
+                return;
             string cellValue = Convert.ToString(dataGridView1.CurrentCell.Value);
             if (cellValue == "delete")
             {
                 connection.Open();
+                try
+                {
                 command.Connection = connection;
                 command.CommandText = @"DELETE FROM Participate 
                 WHERE(idParticipate = @idParticipate)";
@@ -52,7 +56,11 @@ namespace monaghese
                 {
                     MessageBox.Show("اطلاعات با موفقیت حذف شد");
                 }
-                connection.Close();
+                }
+                finally
+                {
+                    connection.Close();
+                }
                 // Refilling with ClearBeforeFill set reloads the grid from the database, dropping
                 // any unsaved edits in other rows.
                 this.participateTableAdapter.Fill(this.monagheseDataSet.Participate);
@@ -62,6 +70,8 @@ namespace monaghese
                if (cellValue == "update")
                 {
                     connection.Open();
+                    try
+                    {
                     command.Connection = connection;
                     // Values come from the grid row as currently edited in the bound DataSet, and
                     // every column is rewritten, so whatever the user typed into the cells is what
@@ -90,7 +100,11 @@ namespace monaghese
                     {
                         MessageBox.Show("اطلاعات با موفقیت ویرایش شد");
                     }
-                    connection.Close();
+                    }
+                    finally
+                    {
+                        connection.Close();
+                    }
                     this.participateTableAdapter.Fill(this.monagheseDataSet.Participate);
 
                 }
@@ -100,7 +114,12 @@ namespace monaghese
 
         private void btnInsert_Click(object sender, EventArgs e)
         {
+            // Nothing is stored while either picker is empty or has nothing selected.
+            if (cmbCompany.SelectedValue == null || cmbMonaghese.SelectedValue == null)
+                return;
             connection.Open();
+            try
+            {
             command.Connection = connection;
             command.CommandText = @"INSERT INTO Participate
                       (idCompany, idmonaghese, number, Quality, Validation, location, price, datetime)
@@ -122,7 +141,11 @@ namespace monaghese
             {
                 MessageBox.Show("اطلاعات با موفقیت به ثبت رسید");
             }
-            connection.Close();
+            }
+            finally
+            {
+                connection.Close();
+            }
             // Clears the input boxes after the insert; the two combo boxes keep their selection.
             numberTextBox.Text = txtDate.Text = qualityTextBox.Text = validationTextBox.Text=locationTextBox.Text=priceTextBox.Text="";
             this.participateTableAdapter.Fill(this.monagheseDataSet.Participate);

@@ -3,6 +3,7 @@
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -76,6 +77,11 @@ static class Tests
         Get<DateTimePicker>(form, "datemonagheseDateTimePicker").Value = new DateTime(2009, 6, 24);
         Get<DateTimePicker>(form, "dateErsalDateTimePicker").Value = new DateTime(2009, 7, 1);
         Get<DateTimePicker>(form, "dateResultDateTimePicker").Value = new DateTime(2009, 8, 15);
+        // A failed insert, here dates written day first, leaves the connection closed for the next.
+        CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("en-GB");
+        Throws(() => Get<Button>(form, "btnInsert").PerformClick(), "insert of 24/06/2009");
+        System.Threading.Thread.CurrentThread.CurrentCulture = culture;
         Equal(Saved, Answer(() => Get<Button>(form, "btnInsert").PerformClick()), "message");
         Equal("عمومی|خرید کاغذ|2009-06-24|2009-07-01|2009-08-15",
             Row("SELECT type, Comment, datemonaghese, dateErsal, dateResult FROM monaghese WHERE idmonaghese = @p0", next), "stored");
@@ -89,6 +95,8 @@ static class Tests
         int id = NewTender("قدیم");
         Form form = Open("FrmMonaghese");
         SetCell(form, id, 1, "جدید");
+        SetCell(form, id, 4, DBNull.Value);
+        Throws(() => ClickCell(form, id, 6), "update with an empty date");
         SetCell(form, id, 4, new DateTime(2011, 3, 9));
         SetCell(form, id, 5, "محدود");
         Equal(Edited, ClickCell(form, id, 6), "message");
@@ -100,6 +108,7 @@ static class Tests
     {
         int id = NewTender("حذفی");
         Form form = Open("FrmMonaghese");
+        Equal(null, ClickCell(form, -1, 6), "update on the new row");
         Equal(Deleted, ClickCell(form, id, 7), "message");
         Equal("0", Row("SELECT COUNT(*) FROM monaghese WHERE idmonaghese = @p0", id), "rows left");
         Equal(-1, RowOf(form, id), "grid row");
@@ -117,8 +126,12 @@ static class Tests
     static void AddCompanyGood()
     {
         Form form = Open("KalaCompany");
-        Get<ComboBox>(form, "cmbCompany").SelectedIndex = 1;
+        Get<ComboBox>(form, "cmbKala").SelectedIndex = -1;
+        Equal(null, Answer(() => Get<Button>(form, "btnInsert").PerformClick()), "message with no good selected");
         Get<ComboBox>(form, "cmbKala").SelectedIndex = 2;
+        Get<TextBox>(form, "qualityTextBox").Text = "خوب";
+        Throws(() => Get<Button>(form, "btnInsert").PerformClick(), "insert of a quality that is not a number");
+        Get<ComboBox>(form, "cmbCompany").SelectedIndex = 1;
         Get<TextBox>(form, "qualityTextBox").Text = "5";
         Equal(Saved, Answer(() => Get<Button>(form, "btnInsert").PerformClick()), "message");
         string id = Row("SELECT MAX(idKalaCompany) FROM KalaCompany");
@@ -161,8 +174,12 @@ static class Tests
         int tender = NewTender("مناقصه جدید");
         Form form = Open("Participate");
         ComboBox company = Get<ComboBox>(form, "cmbCompany"), tenders = Get<ComboBox>(form, "cmbMonaghese");
+        tenders.SelectedIndex = -1;
+        Equal(null, Answer(() => Get<Button>(form, "btnInsert").PerformClick()), "message with no tender selected");
         company.SelectedIndex = 2;
         tenders.SelectedValue = tender;
+        Get<TextBox>(form, "priceTextBox").Text = "ارزان";
+        Throws(() => Get<Button>(form, "btnInsert").PerformClick(), "insert of a price that is not a number");
         string[] boxes = { "numberTextBox", "qualityTextBox", "validationTextBox", "locationTextBox", "priceTextBox", "txtDate" };
         string[] values = { "12", "4", "سه ماه", "اصفهان", "250000", "45" };
         for (int i = 0; i < boxes.Length; i++)
@@ -274,11 +291,11 @@ static class Tests
         return text;
     }
 
-    /// <summary>Makes a cell of the row with this id current and runs the grid's CellContentClick handler.</summary>
+    /// <summary>Makes a cell of the row with this id (the new row for -1) current and runs the grid's CellContentClick handler.</summary>
     static string ClickCell(Form form, int id, int column)
     {
         DataGridView grid = Get<DataGridView>(form, "dataGridView1");
-        int row = RowOf(form, id);
+        int row = id < 0 ? grid.NewRowIndex : RowOf(form, id);
         grid.CurrentCell = grid.Rows[row].Cells[column];
         MethodInfo handler = form.GetType().GetMethod("dataGridView1_CellContentClick", Private);
         return Answer(() => handler.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(column, row) }));
@@ -338,6 +355,19 @@ static class Tests
                     reader.GetValue(i) is DateTime ? ((DateTime)reader.GetValue(i)).ToString("yyyy-MM-dd") : Convert.ToString(reader.GetValue(i))));
             }
         }
+    }
+
+    static void Throws(Action handler, string what)
+    {
+        try
+        {
+            handler();
+        }
+        catch (Exception)
+        {
+            return;
+        }
+        throw new Exception(what + ": no exception");
     }
 
     static void Equal(object expected, object actual, string what)
