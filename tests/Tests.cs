@@ -80,8 +80,14 @@ static class Tests
         // A failed insert, here dates written day first, leaves the connection closed for the next.
         CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
         System.Threading.Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("en-GB");
-        Throws(() => Get<Button>(form, "btnInsert").PerformClick(), "insert of 24/06/2009");
-        System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        try
+        {
+            Throws(() => Get<Button>(form, "btnInsert").PerformClick(), "insert of 24/06/2009");
+        }
+        finally
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
         Equal(Saved, Answer(() => Get<Button>(form, "btnInsert").PerformClick()), "message");
         Equal("عمومی|خرید کاغذ|2009-06-24|2009-07-01|2009-08-15",
             Row("SELECT type, Comment, datemonaghese, dateErsal, dateResult FROM monaghese WHERE idmonaghese = @p0", next), "stored");
